@@ -597,7 +597,7 @@ namespace BeltaVik
         /// <summary>
         ///Sigortalaya ait son 5 tramer  bilgisi
         /// </summary>
-        public List<TramerBilgileri> tramer { get; set; }
+        public List<Tramer> tramer { get; set; }
         /// <summary>
         /// Firmaya Gönderilen Dosyalar
         /// </summary>
@@ -643,7 +643,7 @@ namespace BeltaVik
     /// prices more than one product or payment plan, and UrunKodu and OdemePlani tell those entries
     /// apart.
     /// </summary>
-    public class TeklifPrimler
+    public partial class TeklifPrimler
     {
         public decimal Prim { get; set; }
         public decimal Komisyon { get; set; }

@@ -5,7 +5,7 @@ namespace BeltaVik
     /// <summary>
     /// Groups coverage lines under one insurer.
     /// </summary>
-    public class TeklifPrimler
+    public partial class TeklifPrimler
     {
         public string SirketKodu { get; set; }
         public string SirketAdi { get; set; }
