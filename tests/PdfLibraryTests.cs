@@ -72,13 +72,6 @@ namespace Tests
         }
 
         [Fact]
-        public void CleanPoliceNoLeavesTheFlagClear()
-        {
-            Assert.Equal("1234567", new pHdi { PoliceNo = "1234567" }.PoliceNo);
-            Assert.False(PolicePdf.HataliPoliceOCR);
-        }
-
-        [Fact]
         public void AcenteNoKeepsTheLongestPieceAndSetsItsFlag()
         {
             PolicePdf police = new pMapfre { AcenteNo = "34-123456-0" };
@@ -92,9 +85,13 @@ namespace Tests
         }
 
         [Fact]
-        public void CleanAcenteNoLeavesTheFlagClear()
+        public void CleanNumbersLeaveTheFlagsClear()
         {
-            Assert.Equal("123456", new pMapfre { AcenteNo = "123456" }.AcenteNo);
+            PolicePdf police = new pMapfre { PoliceNo = "1234567", AcenteNo = "123456" };
+
+            Assert.Equal("1234567", police.PoliceNo);
+            Assert.Equal("123456", police.AcenteNo);
+            Assert.False(PolicePdf.HataliPoliceOCR);
             Assert.False(PolicePdf.HataliAcenteOCR);
         }
 
