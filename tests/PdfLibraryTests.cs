@@ -69,6 +69,9 @@ namespace Tests
             Assert.Equal("1245", police.PoliceNo);
             Assert.True(PolicePdf.HataliPoliceOCR);
             Assert.False(PolicePdf.HataliAcenteOCR);
+
+            police.PoliceNo = "12-3456789-0";
+            Assert.Equal("3456789", police.PoliceNo);
         }
 
         [Fact]

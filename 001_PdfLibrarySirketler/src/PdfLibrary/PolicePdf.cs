@@ -124,20 +124,20 @@ namespace PdfLibrary
                     _policeNo = value;
                 }
                 
-                // Every non-digit character is blanked out and the read is flagged. For example,
-                // "12O45" becomes "12 45" and sets HataliPoliceOCR.
+                // Every non-digit character is blanked out of the kept number and the read is
+                // flagged. For example, "12O45" becomes "12 45" and sets HataliPoliceOCR.
                 foreach (var c in value)
                 {
                     if (!Char.IsNumber(c))
                     {
                         HataliPoliceOCR = true;
-                        value = value.Replace(c, ' ');
+                        _policeNo = _policeNo.Replace(c, ' ');
                     }
                 }
 
-                // The final stored value comes from the cleaned input with all spaces removed, so
+                // The final stored value is the cleaned number with all spaces removed, so
                 // "12 45" becomes "1245".
-                _policeNo = value.Trim().Replace(" ", "");
+                _policeNo = _policeNo.Trim().Replace(" ", "");
             }
         }
 
@@ -185,13 +185,14 @@ namespace PdfLibrary
                     _acenteNo = value;
                 }
                 
-                // Any non-digit character in the input sets HataliAcenteOCR.
+                // Any non-digit character in the input sets HataliAcenteOCR and is blanked out of
+                // the kept number.
                 foreach (var c in value)
                 {
                     if (!Char.IsNumber(c))
                     {
                         HataliAcenteOCR = true;
-                        value = value.Replace(c, ' ');
+                        _acenteNo = _acenteNo.Replace(c, ' ');
                     }
                 }
 
