@@ -72,6 +72,9 @@ namespace Tests
         {
             Assert.Equal(new[] { "2", "false" }, ZeyilTipi.Zeyil("SATIŞTAN İPTAL", "004"));
             Assert.Equal(new[] { "0", "true" }, ZeyilTipi.Zeyil("0", "004"));
+            Assert.Equal(new[] { "3", "true" }, ZeyilTipi.Zeyil("PLAKA DEĞİŞİKLİĞİ", "011"));
+            Assert.Equal(new[] { "2", "false" },
+                ZeyilTipi.Zeyil("Satış Nedeniyle İptalSigortalı / Ettiren Değişikliği", "019"));
         }
 
         [Fact]
@@ -113,7 +116,6 @@ namespace Tests
         {
             Assert.Equal(-1, Hasar.DurumNo(null));
             Assert.Equal(-1, Hasar.DurumNo("kapandi"));
-            Assert.Equal(-1, Hasar.DurumNo(Hasar.DurumListesi(17)));
             Assert.Equal("", Hasar.DurumListesi(-1));
             Assert.Equal("", Hasar.DurumListesi(18));
             Assert.Equal(0, Hasar.HasarNedeni("deprem"));

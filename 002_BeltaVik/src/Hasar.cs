@@ -20,7 +20,8 @@ namespace BeltaVik
             switch (durum)
             {
                 // Several texts share one code. "DOSYA AÇILDI" and "YENİ AÇILIŞ" both give 0, the
-                // two missing-document texts give 4, and "KAPALI" and "KAPANDI" give 10.
+                // three missing-document texts give 4, "KAPALI" and "KAPANDI" give 10, and the two
+                // expert texts give 17.
                 case "DOSYA AÇILDI":
                     donendeger = 0;
                     break;
@@ -40,6 +41,7 @@ namespace BeltaVik
                     donendeger = 4;
                     break;
                 case "TÜM EVRAKLAR BEKLENİYOR.":
+                case "EKSİK EVRAK BEKLENİYOR.":
                     donendeger = 4;
                     break;
                 case "HASAR DOSYASI ONAYLANMIŞTIR.":
@@ -81,9 +83,8 @@ namespace BeltaVik
                 case "ÖDENDİ.":
                     donendeger = 16;
                     break;
-                // The accepted text here is "60 EKSPER ATANDI", while DurumListesi returns "EKSPER
-                // ATANDI" for 17. Feeding that output back into DurumNo gives -1.
                 case "60 EKSPER ATANDI":
+                case "EKSPER ATANDI":
                     donendeger = 17;
                     break;
             }
@@ -113,8 +114,6 @@ namespace BeltaVik
                 case 3:
                     donendeger = "HASAR DOSYASI İNCELEMEDEDİR.";
                     break;
-                // Code 4 returns "EKSİK EVRAK BEKLENİYOR.", which is not one of the texts DurumNo
-                // accepts. A round trip through DurumNo gives -1, not 4.
                 case 4:
                     donendeger = "EKSİK EVRAK BEKLENİYOR.";
                     break;

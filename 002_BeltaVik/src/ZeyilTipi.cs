@@ -338,11 +338,9 @@ namespace BeltaVik
                             output[0] = ((int)ZeyilTuru.Iptal).ToString();
                             output[1] = "false";
                             break;
-                        // Unlike plate changes under other insurers, this case sets output[1] to
-                        // "false" while the category is Plaka.
                         case "PLAKA DEĞİŞİKLİĞİ":
                             output[0] = ((int)ZeyilTuru.Plaka).ToString();
-                            output[1] = "false";
+                            output[1] = "true";
                             break;
                         // "YÜRÜRLÜĞE ALMA" is classed as Primsiz with the policy in force.
                         case "YÜRÜRLÜĞE ALMA":
@@ -445,11 +443,10 @@ namespace BeltaVik
                             output[1] = "true";
                             break;
                         // The key is this whole run-together text, with no separator between
-                        // "İptal" and "Sigortalı". Here it gives Satisİptal with output[1] "true".
-                        // Under 106 the identical key gives "false".
+                        // "İptal" and "Sigortalı". Here it gives Satisİptal with output[1] "false".
                         case "Satış Nedeniyle İptalSigortalı / Ettiren Değişikliği":
                             output[0] = ((int)ZeyilTuru.Satisİptal).ToString();
-                            output[1] = "true";
+                            output[1] = "false";
                             break;
                         case "Trafik Kısmi İptal":
                             output[0] = ((int)ZeyilTuru.Iptal).ToString();
@@ -1235,7 +1232,7 @@ namespace BeltaVik
                             output[0] = ((int)ZeyilTuru.Primsiz).ToString();
                             output[1] = "true";
                             break;
-                        // Same run-together key as under 019, but here output[1] is "false".
+                        // Same run-together key and result as under 019.
                         case "Satış Nedeniyle İptalSigortalı / Ettiren Değişikliği":
                             output[0] = ((int)ZeyilTuru.Satisİptal).ToString();
                             output[1] = "false";
