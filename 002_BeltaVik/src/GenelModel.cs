@@ -26,11 +26,11 @@ namespace BeltaVik
         {
             Teminat sonuc = new Teminat();
 
-            var v200 = new List<Teminat.TeminatBilgi>();
-            var v201asist = new List<Teminat.TeminatBilgi>();
-            var v201imm = new List<Teminat.TeminatBilgi>();
-            var v205 = new List<Teminat.TeminatBilgi>();
-            var v206 = new List<Teminat.TeminatBilgi>();
+            var urunler = new List<Teminat.TeminatBilgi>();
+            var odemePlanlari = new List<Teminat.TeminatBilgi>();
+            var asistanslar = new List<Teminat.TeminatBilgi>();
+            var immler = new List<Teminat.TeminatBilgi>();
+            var hukuksalKorumalar = new List<Teminat.TeminatBilgi>();
             var trafikTeminat = new List<Teminat.TeminatBilgi>();
             var panel = new List<Teminat.Panel>();
 
@@ -50,10 +50,10 @@ namespace BeltaVik
             switch (sKodu)
             {
                 case "004":
-                    v205.Add(new Teminat.TeminatBilgi { Name = "Artı Trafik İmm (EVET)", Value = "true", KT = "", Rapor = "Artı Trafik İmm Var" });
+                    immler.Add(new Teminat.TeminatBilgi { Name = "Artı Trafik İmm (EVET)", Value = "true", KT = "", Rapor = "Artı Trafik İmm Var" });
                     // The HAYIR option is the one marked Default, so with no user choice this
                     // insurer is sent "false".
-                    v205.Add(new Teminat.TeminatBilgi { Name = "Artı Trafik İmm (HAYIR)", Value = "false", Default = true, KT = "", Rapor = "Artı Trafik İmm Yok" });
+                    immler.Add(new Teminat.TeminatBilgi { Name = "Artı Trafik İmm (HAYIR)", Value = "false", Default = true, KT = "", Rapor = "Artı Trafik İmm Yok" });
                     panel.Add(new Teminat.Panel() { imm = true });
 
                     break;
@@ -61,11 +61,11 @@ namespace BeltaVik
                     // Product values for this insurer run "0" to "4" and "0" is the default. These
                     // strings are passed through as UrunKodu, so a changed value changes what gets
                     // sent for the product.
-                    v200.Add(new Teminat.TeminatBilgi { Name = "Trafik Sigortası", Value = "0", Default = true, KT = "", Rapor = "Trafik Sigortası" });
-                    v200.Add(new Teminat.TeminatBilgi { Name = "Tam Bakım Trafik Sigortası", Value = "1", KT = "", Rapor = "Tam Bakım Trafik Sigortası" });
-                    v200.Add(new Teminat.TeminatBilgi { Name = "Ekstra Trafik Sigortası", Value = "2", KT = "", Rapor = "Ekstra Trafik Sigortası" });
-                    v200.Add(new Teminat.TeminatBilgi { Name = "Süper Trafik Sigortası", Value = "3", KT = "", Rapor = "Süper Trafik Sigortası" });
-                    v200.Add(new Teminat.TeminatBilgi { Name = "Sınırsız Trafik Sigortası", Value = "4", KT = "", Rapor = "Sınırsız Trafik Sigortası" });
+                    urunler.Add(new Teminat.TeminatBilgi { Name = "Trafik Sigortası", Value = "0", Default = true, KT = "", Rapor = "Trafik Sigortası" });
+                    urunler.Add(new Teminat.TeminatBilgi { Name = "Tam Bakım Trafik Sigortası", Value = "1", KT = "", Rapor = "Tam Bakım Trafik Sigortası" });
+                    urunler.Add(new Teminat.TeminatBilgi { Name = "Ekstra Trafik Sigortası", Value = "2", KT = "", Rapor = "Ekstra Trafik Sigortası" });
+                    urunler.Add(new Teminat.TeminatBilgi { Name = "Süper Trafik Sigortası", Value = "3", KT = "", Rapor = "Süper Trafik Sigortası" });
+                    urunler.Add(new Teminat.TeminatBilgi { Name = "Sınırsız Trafik Sigortası", Value = "4", KT = "", Rapor = "Sınırsız Trafik Sigortası" });
 
                     panel.Add(new Teminat.Panel() { urun = true });
 
@@ -75,32 +75,31 @@ namespace BeltaVik
 
                     // Here the product values are the codes themselves, "301" and "901", and "301"
                     // is the default.
-                    v200.Add(new Teminat.TeminatBilgi { Name = "Trafik (301)", Value = "301", Default = true, KT = "", Rapor = "Trafik (301)" });
-                    v200.Add(new Teminat.TeminatBilgi { Name = "Trafik (901)", Value = "901", KT = "", Rapor = "Trafik (901)" });
+                    urunler.Add(new Teminat.TeminatBilgi { Name = "Trafik (301)", Value = "301", Default = true, KT = "", Rapor = "Trafik (301)" });
+                    urunler.Add(new Teminat.TeminatBilgi { Name = "Trafik (901)", Value = "901", KT = "", Rapor = "Trafik (901)" });
 
                     panel.Add(new Teminat.Panel() { urun = true });
 
                     break;
                 case "109":
 
-                    // For this insurer the payment-plan options go into v201asist, which the
+                    // For this insurer the payment-plan options go into odemePlanlari, which the
                     // result exposes as odemeplani. The assistance-package options go into
-                    // v201imm, which is exposed as asist. Keep that crossed naming in mind when
-                    // adding options.
-                    v201asist.Add(new Teminat.TeminatBilgi { Name = "PEŞİN-TEK ÇEKİM", Value = "P", Default = true, KT = "", Rapor = "PEŞİN-TEK ÇEKİM" });
-                    v201asist.Add(new Teminat.TeminatBilgi { Name = "2 EŞİT TAKSİT", Value = "T2", KT = "", Rapor = "2 EŞİT TAKSİT" });
-                    v201asist.Add(new Teminat.TeminatBilgi { Name = "3 EŞİT TAKSİT", Value = "T3", KT = "", Rapor = "3 EŞİT TAKSİT" });
-                    v201asist.Add(new Teminat.TeminatBilgi { Name = "5 EŞİT TAKSİT", Value = "T5", KT = "", Rapor = "5 EŞİT TAKSİT" });
+                    // asistanslar, which is exposed as asist.
+                    odemePlanlari.Add(new Teminat.TeminatBilgi { Name = "PEŞİN-TEK ÇEKİM", Value = "P", Default = true, KT = "", Rapor = "PEŞİN-TEK ÇEKİM" });
+                    odemePlanlari.Add(new Teminat.TeminatBilgi { Name = "2 EŞİT TAKSİT", Value = "T2", KT = "", Rapor = "2 EŞİT TAKSİT" });
+                    odemePlanlari.Add(new Teminat.TeminatBilgi { Name = "3 EŞİT TAKSİT", Value = "T3", KT = "", Rapor = "3 EŞİT TAKSİT" });
+                    odemePlanlari.Add(new Teminat.TeminatBilgi { Name = "5 EŞİT TAKSİT", Value = "T5", KT = "", Rapor = "5 EŞİT TAKSİT" });
 
 
                     // The assistance values are not contiguous: "0" means none, and the packages
                     // use "3" to "6". The 30 TL package ("3") is the default, so a user who makes
                     // no choice gets assistance, not "Yok".
-                    v201imm.Add(new Teminat.TeminatBilgi { Name = "Yok", Value = "0", KT = "", Rapor = "Asistans Yok" });
-                    v201imm.Add(new Teminat.TeminatBilgi { Name = "Asistans Paket (Ek Teminat) - 30 TL", Value = "3", Default = true, KT = "", Rapor = "Asistans Paket (Ek Teminat) - 30 TL" });
-                    v201imm.Add(new Teminat.TeminatBilgi { Name = "Asistans Paket (Ek Teminat) - 60 TL", Value = "4", KT = "", Rapor = "Asistans Paket (Ek Teminat) - 60 TL" });
-                    v201imm.Add(new Teminat.TeminatBilgi { Name = "Asistans Paket (Ek Teminat) - 100 TL", Value = "5", KT = "", Rapor = "Asistans Paket (Ek Teminat) - 100 TL" });
-                    v201imm.Add(new Teminat.TeminatBilgi { Name = "Asistans Paket (Ek Teminat) - 200 TL", Value = "6", KT = "", Rapor = "Asistans Paket (Ek Teminat) - 200 TL" });
+                    asistanslar.Add(new Teminat.TeminatBilgi { Name = "Yok", Value = "0", KT = "", Rapor = "Asistans Yok" });
+                    asistanslar.Add(new Teminat.TeminatBilgi { Name = "Asistans Paket (Ek Teminat) - 30 TL", Value = "3", Default = true, KT = "", Rapor = "Asistans Paket (Ek Teminat) - 30 TL" });
+                    asistanslar.Add(new Teminat.TeminatBilgi { Name = "Asistans Paket (Ek Teminat) - 60 TL", Value = "4", KT = "", Rapor = "Asistans Paket (Ek Teminat) - 60 TL" });
+                    asistanslar.Add(new Teminat.TeminatBilgi { Name = "Asistans Paket (Ek Teminat) - 100 TL", Value = "5", KT = "", Rapor = "Asistans Paket (Ek Teminat) - 100 TL" });
+                    asistanslar.Add(new Teminat.TeminatBilgi { Name = "Asistans Paket (Ek Teminat) - 200 TL", Value = "6", KT = "", Rapor = "Asistans Paket (Ek Teminat) - 200 TL" });
 
                     panel.Add(new Teminat.Panel() { odemeplani = true, assistans = true});
 
@@ -110,22 +109,22 @@ namespace BeltaVik
                 case "093":
                     // This insurer has only two payment choices, "0" for cash and "1" for six
                     // instalments, and cash is the default.
-                    v201asist.Add(new Teminat.TeminatBilgi { Name = "NeoTrafik(Peşin)", Value = "0", Default = true, KT = "", Rapor = "NeoTrafik(Peşin)" });
-                    v201asist.Add(new Teminat.TeminatBilgi { Name = "NeoTrafik(6Taksit)", Value = "1", KT = "", Rapor = "NeoTrafik(6Taksit)" });
+                    odemePlanlari.Add(new Teminat.TeminatBilgi { Name = "NeoTrafik(Peşin)", Value = "0", Default = true, KT = "", Rapor = "NeoTrafik(Peşin)" });
+                    odemePlanlari.Add(new Teminat.TeminatBilgi { Name = "NeoTrafik(6Taksit)", Value = "1", KT = "", Rapor = "NeoTrafik(6Taksit)" });
 
                     panel.Add(new Teminat.Panel() { odemeplani = true });
 
                     break;
                 case "054":
-                    // The commission choice goes into v205, the list that sets IMM, so for this
+                    // The commission choice goes into immler, the list that sets IMM, so for this
                     // code IMM ends up "VAR" or "YOK" rather than true/false. Likewise the
-                    // kasko-package question goes into v200, so UrunKodu becomes "EVET" or "HAYIR"
-                    // and defaults to "HAYIR".
-                    v205.Add(new Teminat.TeminatBilgi { Name = "İmm %10 Komisyon(VAR)", Value = "VAR", Default = true, KT = "", Rapor = "İmm %10 Komisyon(VAR)" });
-                    v205.Add(new Teminat.TeminatBilgi { Name = "İmm %10 Komisyon(YOK)", Value = "YOK", KT = "", Rapor = "İmm %10 Komisyon(YOK)" });
+                    // kasko-package question goes into urunler, so UrunKodu becomes "EVET" or
+                    // "HAYIR" and defaults to "HAYIR".
+                    immler.Add(new Teminat.TeminatBilgi { Name = "İmm %10 Komisyon(VAR)", Value = "VAR", Default = true, KT = "", Rapor = "İmm %10 Komisyon(VAR)" });
+                    immler.Add(new Teminat.TeminatBilgi { Name = "İmm %10 Komisyon(YOK)", Value = "YOK", KT = "", Rapor = "İmm %10 Komisyon(YOK)" });
 
-                    v200.Add(new Teminat.TeminatBilgi { Name = "Avantajlı Kasko Paketi İster Misiniz?(EVET)", Value = "EVET", KT = "", Rapor = "Avantajlı Kasko Paketi İster Misiniz?(EVET)" });
-                    v200.Add(new Teminat.TeminatBilgi { Name = "Avantajlı Kasko Paketi İster Misiniz?(HAYIR)", Value = "HAYIR", Default = true, KT = "", Rapor = "Avantajlı Kasko Paketi İster Misiniz?(HAYIR)" });
+                    urunler.Add(new Teminat.TeminatBilgi { Name = "Avantajlı Kasko Paketi İster Misiniz?(EVET)", Value = "EVET", KT = "", Rapor = "Avantajlı Kasko Paketi İster Misiniz?(EVET)" });
+                    urunler.Add(new Teminat.TeminatBilgi { Name = "Avantajlı Kasko Paketi İster Misiniz?(HAYIR)", Value = "HAYIR", Default = true, KT = "", Rapor = "Avantajlı Kasko Paketi İster Misiniz?(HAYIR)" });
 
                     panel.Add(new Teminat.Panel() { imm = true, urun = true });
                     break;
@@ -134,17 +133,17 @@ namespace BeltaVik
 
                     // Name and Value are the bare amounts as strings. The default is "10000", and
                     // that string becomes HukuksalKoruma.
-                    v206.Add(new Teminat.TeminatBilgi { Name = "1000", Value = "1000", KT = "", Rapor = "1000 TL Hukuksal Koruma" });
-                    v206.Add(new Teminat.TeminatBilgi { Name = "5000", Value = "5000", KT = "", Rapor = "5000 TL Hukuksal Koruma" });
-                    v206.Add(new Teminat.TeminatBilgi { Name = "10000", Value = "10000", Default = true, KT = "", Rapor = "10000 TL Hukuksal Koruma" });
+                    hukuksalKorumalar.Add(new Teminat.TeminatBilgi { Name = "1000", Value = "1000", KT = "", Rapor = "1000 TL Hukuksal Koruma" });
+                    hukuksalKorumalar.Add(new Teminat.TeminatBilgi { Name = "5000", Value = "5000", KT = "", Rapor = "5000 TL Hukuksal Koruma" });
+                    hukuksalKorumalar.Add(new Teminat.TeminatBilgi { Name = "10000", Value = "10000", Default = true, KT = "", Rapor = "10000 TL Hukuksal Koruma" });
 
                     panel.Add(new Teminat.Panel() { hukuksalkoruma = true });
                     break;
 
                 default:
-                    // The default branch enables the imm and urun panels yet leaves v205 and v200
-                    // empty. For these codes the panels show with no options, and IMM and UrunKodu
-                    // resolve to "".
+                    // The default branch enables the imm and urun panels yet leaves immler and
+                    // urunler empty. For these codes the panels show with no options, and IMM and
+                    // UrunKodu resolve to "".
                     panel.Add(new Teminat.Panel() { imm = true, urun = true });
                     break;
             }
@@ -154,11 +153,11 @@ namespace BeltaVik
             var veri = new Teminat.KaskoTeminat()
             {
                 panel = panel,
-                urun = v200,
-                odemeplani = v201asist,
-                asist = v201imm,
-                imm = v205,
-                hukuksalkoruma = v206,
+                urun = urunler,
+                odemeplani = odemePlanlari,
+                asist = asistanslar,
+                imm = immler,
+                hukuksalkoruma = hukuksalKorumalar,
                 trafik = trafikTeminat
             };
 
@@ -168,11 +167,11 @@ namespace BeltaVik
             // "" when no option is marked or the list is empty. For code "109" this gives
             // OdemePlani "P" and Assistans "3"; for code "004" it gives IMM "false" and leaves
             // UrunKodu, OdemePlani, Assistans and HukuksalKoruma as "".
-            sonuc.UrunKodu = v200.Find(t => t.Default) == null ? "" : v200.Find(t => t.Default).Value;
-            sonuc.OdemePlani = v201asist.Find(t => t.Default) == null ? "" : v201asist.Find(t => t.Default).Value;
-            sonuc.Assistans = v201imm.Find(t => t.Default) == null ? "" : v201imm.Find(t => t.Default).Value;
-            sonuc.IMM = v205.Find(t => t.Default) == null ? "" : v205.Find(t => t.Default).Value;
-            sonuc.HukuksalKoruma = v206.Find(t => t.Default) == null ? "" : v206.Find(t => t.Default).Value;
+            sonuc.UrunKodu = urunler.Find(t => t.Default) == null ? "" : urunler.Find(t => t.Default).Value;
+            sonuc.OdemePlani = odemePlanlari.Find(t => t.Default) == null ? "" : odemePlanlari.Find(t => t.Default).Value;
+            sonuc.Assistans = asistanslar.Find(t => t.Default) == null ? "" : asistanslar.Find(t => t.Default).Value;
+            sonuc.IMM = immler.Find(t => t.Default) == null ? "" : immler.Find(t => t.Default).Value;
+            sonuc.HukuksalKoruma = hukuksalKorumalar.Find(t => t.Default) == null ? "" : hukuksalKorumalar.Find(t => t.Default).Value;
 
             return sonuc;
         }
