@@ -19,50 +19,50 @@ namespace BeltaVik
         {
             get
             {
-                string baban = "";
+                string bransAdi = "";
                 switch (BransNo)
                 {
                     case 0:
-                        baban = "Trafik";
+                        bransAdi = "Trafik";
                         break;
                     case 1:
-                        baban = "Kasko";
+                        bransAdi = "Kasko";
                         break;
                     case 2:
-                        baban = "Dask";
+                        bransAdi = "Dask";
                         break;
                     case 3:
-                        baban = "Sağlık";
+                        bransAdi = "Sağlık";
                         break;
                     case 4:
-                        baban = "Konut";
+                        bransAdi = "Konut";
                         break;
                     case 5:
-                        baban = "İşyeri";
+                        bransAdi = "İşyeri";
                         break;
                     case 6:
-                        baban = "Seyahat Sağlık";
+                        bransAdi = "Seyahat Sağlık";
                         break;
                     case 7:
-                        baban = "Ferdi Kaza";
+                        bransAdi = "Ferdi Kaza";
                         break;
                     case 8:
-                        baban = "Hayat";
+                        bransAdi = "Hayat";
                         break;
                     case 9:
-                        baban = "Nakliyat";
+                        bransAdi = "Nakliyat";
                         break;
                     case 10:
-                        baban = "Mühendislik";
+                        bransAdi = "Mühendislik";
                         break;
                     case 11:
-                        baban = "Sorumluluk";
+                        bransAdi = "Sorumluluk";
                         break;
                     case 99:
-                        baban = "";
+                        bransAdi = "";
                         break;
                 }
-                return baban;
+                return bransAdi;
             }
             // The empty setter lets serializers and binders assign the property without error, but
             // the assigned value is thrown away and the getter always recomputes from BransNo.

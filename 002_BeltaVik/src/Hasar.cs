@@ -294,59 +294,59 @@ namespace BeltaVik
         {
             get
             {
-                string baban = "";
+                string durumAdi = "";
                 switch (Durum)
                 {
                     case 0:
-                        baban = "HASAR İHBARI";
+                        durumAdi = "HASAR İHBARI";
                         break;
                     case 1:
-                        baban = "DOSYA AÇILDI";
+                        durumAdi = "DOSYA AÇILDI";
                         break;
                     case 2:
-                        baban = "EKSPER RAPORU BEKLENİYOR";
+                        durumAdi = "EKSPER RAPORU BEKLENİYOR";
                         break;
                     case 3:
-                        baban = "EKSPER RAPORU GELDİ";
+                        durumAdi = "EKSPER RAPORU GELDİ";
                         break;
                     case 4:
-                        baban = "HASAR DOSYASI İNCELEMEDEDİR";
+                        durumAdi = "HASAR DOSYASI İNCELEMEDEDİR";
                         break;
                     case 5:
-                        baban = "EKSİK EVRAKLARI MEVCUTTUR";
+                        durumAdi = "EKSİK EVRAKLARI MEVCUTTUR";
                         break;
                     case 6:
-                        baban = "HASAR DOSYASI ONAYLANMIŞTIR";
+                        durumAdi = "HASAR DOSYASI ONAYLANMIŞTIR";
                         break;
                     case 7:
-                        baban = "RUCU YAPILDI";
+                        durumAdi = "RUCU YAPILDI";
                         break;
                     case 8:
-                        baban = "TEMİNAT DIŞI";
+                        durumAdi = "TEMİNAT DIŞI";
                         break;
                     case 9:
-                        baban = "MEDİKAL DEĞERLENDİRMEDE";
+                        durumAdi = "MEDİKAL DEĞERLENDİRMEDE";
                         break;
                     case 10:
-                        baban = "HUKUK ALEYHE";
+                        durumAdi = "HUKUK ALEYHE";
                         break;
                     case 11:
-                        baban = "KAPALI";
+                        durumAdi = "KAPALI";
                         break;
                     case 12:
-                        baban = "ÖDEME GÜNÜ VERİLDİ";
+                        durumAdi = "ÖDEME GÜNÜ VERİLDİ";
                         break;
                     case 13:
-                        baban = "REVİZYON";
+                        durumAdi = "REVİZYON";
                         break;
                     case 14:
-                        baban = "HESAP BİLGİSİ BEKLENİYOR";
+                        durumAdi = "HESAP BİLGİSİ BEKLENİYOR";
                         break;
                     case 15:
-                        baban = "RED";
+                        durumAdi = "RED";
                         break;
                 }
-                return baban;
+                return durumAdi;
             }
             // The setter discards its value, so the name is always recomputed from Durum.
             set { }
