@@ -66,9 +66,7 @@ namespace BeltaVik
                 // This insurer mixes free-text descriptions with short numeric codes in the same
                 // parameter.
                 case "004":
-                    // x is only another name for zKodu; switching on either gives the same result.
-                    var x = zKodu;
-                    switch (x)
+                    switch (zKodu)
                     {
                         // Almost every insurer maps "0" to Tahakkuk with the policy in force. The
                         // exceptions are 057 and 108, which have no "0" case, so for them "0"
