@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using PdfLibrary.Sirketler;
 
@@ -213,18 +212,12 @@ namespace PdfLibrary
             {
                 string _text = string.Empty;
                 string _number = string.Empty;
-                bool digit = false;
+                bool nonDigit = false;
 
                 // Spaces are removed first. For example, "34 abc 12" becomes "34abc12".
                 if (value.Contains(" "))
                 {
-                    List<string> codes = new List<string>();
-                    string[] codes1 = value.Split(' ');
-                    foreach (var code in codes1)
-                    {
-                        codes.Add(code);
-                    }
-
+                    string[] codes = value.Split(' ');
                     foreach (var a in codes)
                     {
                         _text += a;
@@ -241,7 +234,7 @@ namespace PdfLibrary
                     if (char.IsDigit(item))
                         _number += item.ToString();
                     else
-                        digit = true;
+                        nonDigit = true;
                 }
                 // One leading digit gets a zero prefix: "6ABC12" becomes "06ABC12". Three leading
                 // digits lose the first character: "034ABC" becomes "34ABC". Two digits followed
@@ -252,7 +245,7 @@ namespace PdfLibrary
                         value = "0" + value;
                         break;
                     case 2:
-                        if (!digit & !_number.StartsWith("0"))
+                        if (!nonDigit & !_number.StartsWith("0"))
                             value = "0" + value;
                         break;
                     case 3:
