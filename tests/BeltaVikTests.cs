@@ -7,7 +7,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// B1: the traffic coverage options of each insurer code.
+    /// The traffic coverage options of each insurer code.
     /// </summary>
     public class TeminatTests
     {
@@ -63,7 +63,7 @@ namespace Tests
     }
 
     /// <summary>
-    /// B2: endorsement classification per insurer.
+    /// Endorsement classification per insurer.
     /// </summary>
     public class ZeyilTipiTests
     {
@@ -98,7 +98,7 @@ namespace Tests
     }
 
     /// <summary>
-    /// B3 to B8: codes, labels and ratios derived from the data model.
+    /// Codes, labels and ratios derived from the data model.
     /// </summary>
     public class LabelTests
     {
@@ -177,7 +177,7 @@ namespace Tests
     }
 
     /// <summary>
-    /// B9: a quote request and an offer carried as data contracts.
+    /// A quote request and an offer carried as data contracts.
     /// </summary>
     public class TeklifTests
     {

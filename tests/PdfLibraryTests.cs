@@ -7,7 +7,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// P1: the section headings each insurer layout gives per policy type.
+    /// The section headings each insurer layout gives per policy type.
     /// </summary>
     public class HeadingTests
     {
@@ -50,8 +50,8 @@ namespace Tests
     }
 
     /// <summary>
-    /// P2 to P5: the numbers and the plate read by OCR. The OCR flags are static, so every test
-    /// that reads them is in this one class and clears them first.
+    /// The numbers and the plate read by OCR. The OCR flags are static, so every test that reads
+    /// them is in this one class and clears them first.
     /// </summary>
     public class OcrTests
     {
